@@ -1,0 +1,106 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+namespace Cysharp.Text
+{
+    // Cysharp.Text.ZString
+    public abstract unsafe partial class ZString : Il2CppSystem.Object
+    {
+        private static IntPtr MakeGenericMethodPointer(IntPtr methodInfoPtr, params IntPtr[] classPointers)
+        {
+            var typeArguments = new Il2CppSystem.Type[classPointers.Length];
+            for (int i = 0; i < classPointers.Length; i++)
+            {
+                typeArguments[i] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(classPointers[i]));
+            }
+            var method = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(methodInfoPtr, Il2CppClassPointerStore<ZString>.NativeClassPtr));
+            return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(method.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(typeArguments))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf8_Public_Static_Utf8PreparedFormat_3_T1_T2_T3_String_0<T1, T2, T3>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_3_T1_T2_T3_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf16_Public_Static_Utf16PreparedFormat_4_T1_T2_T3_T4_String_0<T1, T2, T3, T4>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_4_T1_T2_T3_T4_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf8_Public_Static_Utf8PreparedFormat_4_T1_T2_T3_T4_String_0<T1, T2, T3, T4>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_4_T1_T2_T3_T4_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf16_Public_Static_Utf16PreparedFormat_5_T1_T2_T3_T4_T5_String_0<T1, T2, T3, T4, T5>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_5_T1_T2_T3_T4_T5_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf8_Public_Static_Utf8PreparedFormat_5_T1_T2_T3_T4_T5_String_0<T1, T2, T3, T4, T5>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_5_T1_T2_T3_T4_T5_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf16_Public_Static_Utf16PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0<T1, T2, T3, T4, T5, T6>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr, Il2CppClassPointerStore<T6>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf8_Public_Static_Utf8PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0<T1, T2, T3, T4, T5, T6>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr, Il2CppClassPointerStore<T6>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf16_Public_Static_Utf16PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0<T1, T2, T3, T4, T5, T6, T7>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr, Il2CppClassPointerStore<T6>.NativeClassPtr, Il2CppClassPointerStore<T7>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf8_Public_Static_Utf8PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0<T1, T2, T3, T4, T5, T6, T7>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr, Il2CppClassPointerStore<T6>.NativeClassPtr, Il2CppClassPointerStore<T7>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf16_Public_Static_Utf16PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0<T1, T2, T3, T4, T5, T6, T7, T8>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr, Il2CppClassPointerStore<T6>.NativeClassPtr, Il2CppClassPointerStore<T7>.NativeClassPtr, Il2CppClassPointerStore<T8>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf8_Public_Static_Utf8PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0<T1, T2, T3, T4, T5, T6, T7, T8>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr, Il2CppClassPointerStore<T6>.NativeClassPtr, Il2CppClassPointerStore<T7>.NativeClassPtr, Il2CppClassPointerStore<T8>.NativeClassPtr);
+        }
+
+        private sealed class MethodInfoStoreGeneric_PrepareUtf16_Public_Static_Utf16PreparedFormat_9_T1_T2_T3_T4_T5_T6_T7_T8_T9_String_0<T1, T2, T3, T4, T5, T6, T7, T8, T9>
+        {
+            internal static IntPtr Pointer = MakeGenericMethodPointer(NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_9_T1_T2_T3_T4_T5_T6_T7_T8_T9_String_0,
+                Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr, Il2CppClassPointerStore<T3>.NativeClassPtr, Il2CppClassPointerStore<T4>.NativeClassPtr,
+                Il2CppClassPointerStore<T5>.NativeClassPtr, Il2CppClassPointerStore<T6>.NativeClassPtr, Il2CppClassPointerStore<T7>.NativeClassPtr, Il2CppClassPointerStore<T8>.NativeClassPtr,
+                Il2CppClassPointerStore<T9>.NativeClassPtr);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Il2CppInterop.Runtime;
+
+namespace Cysharp.Text;
+
+public enum ParserScanResult
+{
+    BraceOpen = 0,
+    EscapedChar = 1,
+    NormalChar = 2
+}
