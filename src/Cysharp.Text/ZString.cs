@@ -3,10 +3,6 @@
 
 using Cysharp.Text;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Globalization;
-using Il2CppSystem.Text;
 using System;
 using System.Diagnostics.CodeAnalysis;
 

@@ -1,15 +1,58 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Cysharp.Text
 {
     // Cysharp.Text.ZString
     public abstract unsafe partial class ZString : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_3_T1_T2_T3_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_4_T1_T2_T3_T4_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_4_T1_T2_T3_T4_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_5_T1_T2_T3_T4_T5_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_5_T1_T2_T3_T4_T5_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_9_T1_T2_T3_T4_T5_T6_T7_T8_T9_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_13_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_14_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_14_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_15_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_T15_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_15_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_T15_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_16_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_T15_T16_String_0;
+
+        static ZString()
+        {
+            Il2CppClassPointerStore<ZString>.NativeClassPtr = IL2CPP.GetIl2CppClass("ZString.dll", "Cysharp.Text", "ZString");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_3_T1_T2_T3_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_4_T1_T2_T3_T4_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_4_T1_T2_T3_T4_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_5_T1_T2_T3_T4_T5_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4,T5>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_5_T1_T2_T3_T4_T5_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4,T5,T6>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_6_T1_T2_T3_T4_T5_T6_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5,T6>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4,T5,T6,T7>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_7_T1_T2_T3_T4_T5_T6_T7_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5,T6,T7>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_8_T1_T2_T3_T4_T5_T6_T7_T8_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_9_T1_T2_T3_T4_T5_T6_T7_T8_T9_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8,T9>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_13_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8,T9,T10,T11,T12,T13>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_14_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8,T9,T10,T11,T12,T13,T14>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_14_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8,T9,T10,T11,T12,T13,T14>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_15_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_T15_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf8", "Cysharp.Text.Utf8PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8,T9,T10,T11,T12,T13,T14,T15>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_15_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_T15_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8,T9,T10,T11,T12,T13,T14,T15>", "System.String");
+            NativeMethodInfoPtr_PrepareUtf16_Public_Static_Utf16PreparedFormat_16_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_T13_T14_T15_T16_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZString>.NativeClassPtr, true, "PrepareUtf16", "Cysharp.Text.Utf16PreparedFormat<T1,T2,T3,T4,T5,T6,T7,T8,T9,T10,T11,T12,T13,T14,T15,T16>", "System.String");
+        }
+
+        public ZString(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static IntPtr MakeGenericMethodPointer(IntPtr methodInfoPtr, params IntPtr[] classPointers)
         {
             var typeArguments = new Il2CppSystem.Type[classPointers.Length];

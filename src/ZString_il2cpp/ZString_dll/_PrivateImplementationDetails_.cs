@@ -1,14 +1,12 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Injection;
 
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 103)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=103")]
     public struct ValueTypeNPrivateSealed3
     {
@@ -18,7 +16,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2582)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2582")]
     public struct ValueTypeNPrivateSealed8
     {
@@ -28,7 +26,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2971)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2971")]
     public struct ValueTypeNPrivateSealed9
     {
@@ -38,7 +36,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 174)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=174")]
     public struct ValueTypeNPrivateSealed4
     {
@@ -48,7 +46,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 32)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=32")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -58,7 +56,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 40)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=40")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -68,7 +66,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 44)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=44")]
     public struct ValueTypeNPrivateSealed2
     {
@@ -78,7 +76,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 696)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=696")]
     public struct ValueTypeNPrivateSealed6
     {
@@ -88,7 +86,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 184)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=184")]
     public struct ValueTypeNPrivateSealed5
     {
@@ -98,7 +96,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 932)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=932")]
     public struct ValueTypeNPrivateSealed7
     {

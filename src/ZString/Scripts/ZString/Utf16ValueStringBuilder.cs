@@ -1,9 +1,6 @@
 using Cysharp.Text;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Startup;
 using System;
 using Il2CppSystem.Reflection;
 
@@ -11,6 +8,33 @@ namespace Cysharp.Text
 {
     public sealed partial class Utf16ValueStringBuilder : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_0;
+
+        static Utf16ValueStringBuilder()
+        {
+            Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("ZString.dll", "Cysharp.Text", "Utf16ValueStringBuilder");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.ReadOnlySpan<System.Char>", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.String", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.String", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8", "T9");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.ReadOnlySpan<System.Char>", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8", "T9");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.String", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8", "T9", "T10");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.ReadOnlySpan<System.Char>", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8", "T9", "T10");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.String", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8", "T9", "T10", "T11");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.ReadOnlySpan<System.Char>", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8", "T9", "T10", "T11");
+            NativeMethodInfoPtr_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utf16ValueStringBuilder>.NativeClassPtr, true, "AppendFormat", "System.Void", "System.String", "T1", "T2", "T3", "T4", "T5", "T6", "T7", "T8", "T9", "T10", "T11", "T12");
+        }
+
+        public Utf16ValueStringBuilder(IntPtr pointer) : base(pointer)
+        {
+        }
 
         #region CachedMethods
 

@@ -1,0 +1,49 @@
+// Stand-in for the IL2CPP runtime with the game's compiled code (the game's GameAssembly), which can't be had here.
+// Its classes, methods, fields and objects are managed records; a pointer is a GCHandle of one, and one name always
+// gives the same pointer. The game's side, used only by the example and the tests, gives the answer for a class's
+// method and a static field its bytes.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Il2CppInterop.Runtime
+{
+    public static class GameAssembly
+    {
+        public sealed record Class(string Assembly, string Namespace, string Name, IntPtr DeclaringClass)
+        {
+            public System.Type ManagedType { get; internal set; }
+        }
+
+        public sealed record Method(IntPtr Class, string Name, string ReturnType, string[] ParameterTypes)
+        {
+            public IntPtr Definition { get; init; }
+            public IntPtr[] TypeArguments { get; init; } = [];
+        }
+
+        internal sealed record Field(IntPtr Class, string Name)
+        {
+            internal byte[] Value = [];
+        }
+
+        private static readonly Dictionary<object, IntPtr> Pointers = new();
+
+        public static void SetStaticValue(IntPtr clazz, string fieldName, byte[] value) => Target<Field>(IL2CPP.GetIl2CppField(clazz, fieldName)).Value = value;
+
+        public static T Target<T>(IntPtr pointer) => pointer == IntPtr.Zero ? default : (T)GCHandle.FromIntPtr(pointer).Target;
+
+        internal static IntPtr ToPointer(object target) => target == null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(target));
+
+        internal static IntPtr Intern(object name, Func<object> make)
+        {
+            lock (Pointers)
+            {
+                if (!Pointers.TryGetValue(name, out var pointer))
+                {
+                    Pointers[name] = pointer = ToPointer(make());
+                }
+                return pointer;
+            }
+        }
+    }
+}
