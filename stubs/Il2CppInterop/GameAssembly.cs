@@ -10,6 +10,8 @@ namespace Il2CppInterop.Runtime
 {
     public static class GameAssembly
     {
+        public delegate IntPtr Answer(Method method, IntPtr instance, object[] arguments);
+
         public sealed record Class(string Assembly, string Namespace, string Name, IntPtr DeclaringClass)
         {
             public System.Type ManagedType { get; internal set; }
@@ -26,7 +28,18 @@ namespace Il2CppInterop.Runtime
             internal byte[] Value = [];
         }
 
+        public sealed record Instance(IntPtr Class);
+
         private static readonly Dictionary<object, IntPtr> Pointers = new();
+        private static readonly Dictionary<(IntPtr, string), Answer> Answers = new();
+
+        public static void SetAnswer(IntPtr clazz, string methodName, Answer answer)
+        {
+            lock (Answers)
+            {
+                Answers[(clazz, methodName)] = answer;
+            }
+        }
 
         public static void SetStaticValue(IntPtr clazz, string fieldName, byte[] value) => Target<Field>(IL2CPP.GetIl2CppField(clazz, fieldName)).Value = value;
 
@@ -44,6 +57,43 @@ namespace Il2CppInterop.Runtime
                 }
                 return pointer;
             }
+        }
+
+        internal static unsafe IntPtr Invoke(IntPtr methodPointer, IntPtr instance, void** parameters, ref IntPtr exception)
+        {
+            try
+            {
+                var method = Target<Method>(methodPointer);
+                var arguments = new object[method.ParameterTypes.Length];
+                for (var i = 0; i < arguments.Length; i++)
+                {
+                    arguments[i] = ReadArgument(method, method.ParameterTypes[i], (IntPtr)parameters[i]);
+                }
+                Answer answer;
+                lock (Answers)
+                {
+                    Answers.TryGetValue((method.Class, method.Name), out answer);
+                }
+                if (answer == null)
+                {
+                    throw new MissingMethodException($"The game has no answer for {Target<Class>(method.Class).Name}.{method.Name}");
+                }
+                return answer(method, instance, arguments);
+            }
+            catch (Exception error)
+            {
+                exception = ToPointer(error);
+                return IntPtr.Zero;
+            }
+        }
+
+        private static object ReadArgument(Method method, string typeName, IntPtr value)
+        {
+            if (typeName == "System.String")
+            {
+                return Target<string>(value);
+            }
+            return value;
         }
     }
 }

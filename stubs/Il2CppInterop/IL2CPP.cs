@@ -28,6 +28,12 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj.Pointer;
 
+        public static IntPtr ManagedStringToIl2Cpp(string str) => str == null ? IntPtr.Zero : GameAssembly.Intern(("string", str), () => str);
+
+        public static IntPtr il2cpp_object_new(IntPtr klass) => GameAssembly.ToPointer(new GameAssembly.Instance(klass));
+
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) => GameAssembly.Invoke(method, obj, param, ref exc);
+
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
             var bytes = GameAssembly.Target<GameAssembly.Field>(field).Value;

@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop's runtime library (Il2CppInterop.Runtime and Il2CppInterop.Common): the proxy base,
-// the reference array, the class pointer store, Il2CppType and the attribute, with only the members that the project calls.
+// the reference array, the class pointer store, Il2CppType, Il2CppException and the attribute, with only the members that the project calls.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -45,6 +45,21 @@ namespace Il2CppInterop.Runtime
             }
             NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", typeof(T).Namespace, typeof(T).Name);
             GameAssembly.Target<GameAssembly.Class>(NativeClassPtr).ManagedType = typeof(T);
+        }
+    }
+
+    public class Il2CppException : Exception
+    {
+        private Il2CppException(string message) : base(message)
+        {
+        }
+
+        public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+        {
+            if (returnedException != IntPtr.Zero)
+            {
+                throw new Il2CppException(GameAssembly.Target<Exception>(returnedException).Message);
+            }
         }
     }
 
