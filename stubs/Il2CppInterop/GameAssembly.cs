@@ -4,6 +4,8 @@
 // method and a static field its bytes.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Il2CppInterop.Runtime
@@ -93,7 +95,13 @@ namespace Il2CppInterop.Runtime
             {
                 return Target<string>(value);
             }
+            if (typeName.StartsWith('T') && int.TryParse(typeName.AsSpan(1), out var k) && Target<Class>(method.TypeArguments[k - 1]).ManagedType is { IsValueType: true } type)
+            {
+                return typeof(GameAssembly).GetMethod(nameof(ReadValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, [value]);
+            }
             return value;
         }
+
+        private static unsafe object ReadValue<T>(IntPtr address) => Unsafe.Read<T>((void*)address);
     }
 }

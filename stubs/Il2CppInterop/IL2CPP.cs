@@ -26,11 +26,15 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => method;
 
+        public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
+
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj.Pointer;
 
         public static IntPtr ManagedStringToIl2Cpp(string str) => str == null ? IntPtr.Zero : GameAssembly.Intern(("string", str), () => str);
 
         public static IntPtr il2cpp_object_new(IntPtr klass) => GameAssembly.ToPointer(new GameAssembly.Instance(klass));
+
+        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj;
 
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc) => GameAssembly.Invoke(method, obj, param, ref exc);
 

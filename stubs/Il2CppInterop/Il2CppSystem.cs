@@ -29,6 +29,13 @@ namespace Il2CppSystem
 
         public static Type internal_from_handle(IntPtr handle) => new Type(handle);
     }
+
+    public sealed class ReadOnlySpan<T> : ValueType
+    {
+        public ReadOnlySpan(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }
 
 namespace Il2CppSystem.Reflection

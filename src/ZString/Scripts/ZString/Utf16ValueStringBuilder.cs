@@ -1,7 +1,9 @@
 using Cysharp.Text;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
+using System.Runtime.CompilerServices;
 using Il2CppSystem.Reflection;
 
 namespace Cysharp.Text
@@ -34,6 +36,70 @@ namespace Cysharp.Text
 
         public Utf16ValueStringBuilder(IntPtr pointer) : base(pointer)
         {
+        }
+
+        private unsafe void InvokeAppendFormat(IntPtr methodInfoPtr, params IntPtr[] arguments)
+        {
+            fixed (IntPtr* argumentsPointer = arguments)
+            {
+                var exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)argumentsPointer, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+        }
+
+        private static unsafe IntPtr Argument<T>(ref T value)
+        {
+            if (typeof(T).IsValueType)
+            {
+                return (IntPtr)Unsafe.AsPointer(ref value);
+            }
+            return value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8>(string format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_0<T1, T2, T3, T4, T5, T6, T7, T8>.Pointer, IL2CPP.ManagedStringToIl2Cpp(format), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9>(string format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_0<T1, T2, T3, T4, T5, T6, T7, T8, T9>.Pointer, IL2CPP.ManagedStringToIl2Cpp(format), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8), Argument(ref arg9));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(string format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_0<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>.Pointer, IL2CPP.ManagedStringToIl2Cpp(format), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8), Argument(ref arg9), Argument(ref arg10));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>(string format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10, T11 arg11)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_0<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>.Pointer, IL2CPP.ManagedStringToIl2Cpp(format), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8), Argument(ref arg9), Argument(ref arg10), Argument(ref arg11));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>(string format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10, T11 arg11, T12 arg12)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_String_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_T12_0<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12>.Pointer, IL2CPP.ManagedStringToIl2Cpp(format), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8), Argument(ref arg9), Argument(ref arg10), Argument(ref arg11), Argument(ref arg12));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8>(Il2CppSystem.ReadOnlySpan<char> format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_0<T1, T2, T3, T4, T5, T6, T7, T8>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format)), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9>(Il2CppSystem.ReadOnlySpan<char> format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_0<T1, T2, T3, T4, T5, T6, T7, T8, T9>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format)), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8), Argument(ref arg9));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>(Il2CppSystem.ReadOnlySpan<char> format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_0<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format)), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8), Argument(ref arg9), Argument(ref arg10));
+        }
+
+        public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>(Il2CppSystem.ReadOnlySpan<char> format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9, T10 arg10, T11 arg11)
+        {
+            InvokeAppendFormat(MethodInfoStoreGeneric_AppendFormat_Public_Void_ReadOnlySpan_1_Char_T1_T2_T3_T4_T5_T6_T7_T8_T9_T10_T11_0<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(format)), Argument(ref arg1), Argument(ref arg2), Argument(ref arg3), Argument(ref arg4), Argument(ref arg5), Argument(ref arg6), Argument(ref arg7), Argument(ref arg8), Argument(ref arg9), Argument(ref arg10), Argument(ref arg11));
         }
 
         #region CachedMethods
