@@ -21,7 +21,6 @@ namespace Il2CppInterop.Runtime
 
         public sealed record Method(IntPtr Class, string Name, string ReturnType, string[] ParameterTypes)
         {
-            public IntPtr Definition { get; init; }
             public IntPtr[] TypeArguments { get; init; } = [];
         }
 

@@ -50,7 +50,7 @@ namespace Il2CppSystem.Reflection
         {
             var classes = typeArguments.Elements.Select(type => type.Pointer).ToArray();
             return new MethodInfo(GameAssembly.Intern(("generic", Pointer, string.Join(",", classes)),
-                () => GameAssembly.Target<GameAssembly.Method>(Pointer) with { Definition = Pointer, TypeArguments = classes }));
+                () => GameAssembly.Target<GameAssembly.Method>(Pointer) with { TypeArguments = classes }));
         }
     }
 }
