@@ -94,7 +94,7 @@ namespace Il2CppInterop.Runtime
             {
                 return Target<string>(value);
             }
-            if (typeName.StartsWith('T') && int.TryParse(typeName.AsSpan(1), out var k) && Target<Class>(method.TypeArguments[k - 1]).ManagedType is { IsValueType: true } type)
+            if (typeName.StartsWith('T') && int.TryParse(typeName.AsSpan(1), out var k) && Target<Class>(method.TypeArguments[k - 1])?.ManagedType is { IsValueType: true } type)
             {
                 return typeof(GameAssembly).GetMethod(nameof(ReadValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, [value]);
             }

@@ -43,8 +43,7 @@ namespace Il2CppInterop.Runtime
                 RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
                 return;
             }
-            NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", typeof(T).Namespace, typeof(T).Name);
-            GameAssembly.Target<GameAssembly.Class>(NativeClassPtr).ManagedType = typeof(T);
+            NativeClassPtr = GameAssembly.Intern(typeof(T), () => new GameAssembly.Class("mscorlib.dll", typeof(T).Namespace, typeof(T).Name, IntPtr.Zero) { ManagedType = typeof(T) });
         }
     }
 

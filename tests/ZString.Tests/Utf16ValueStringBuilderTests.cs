@@ -32,11 +32,13 @@ public class Utf16ValueStringBuilderTests
         var span = new Il2CppSystem.ReadOnlySpan<char>(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ReadOnlySpan`1")));
         var other = new Utf16ValueStringBuilder(IL2CPP.il2cpp_object_new(BuilderClass));
         var day = new DateTime(2026, 12, 10);
+        var game = new Il2CppSystem.Object(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object")));
 
         builder.AppendFormat("{0}{1}{2}{3}{4}{5}{6}{7}", 1, 2, 3, 4, 5, 6, 7, 8);
         builder.AppendFormat("{0} {11}", 1, 2L, 3.5, true, 'z', "text", (byte)7, 1.5f, (short)-3, day, other, 9u);
         builder.AppendFormat(span, -1, -2, -3, -4, -5, -6, -7, -8);
         builder.AppendFormat(span, long.MaxValue, false, 'q', "span", (sbyte)-8, 2.5m, (ushort)65535, 0.25, day, other, int.MinValue);
+        builder.AppendFormat("{0}{1}{2}", (int?)5, (long?)6, game, (int?)null, 1, 2, 3, 4);
 
         var eightInts = Enumerable.Repeat(typeof(int), 8).ToArray();
         AssertCall(0, eightInts, ["{0}{1}{2}{3}{4}{5}{6}{7}", 1, 2, 3, 4, 5, 6, 7, 8]);
@@ -45,6 +47,8 @@ public class Utf16ValueStringBuilderTests
         AssertCall(2, eightInts, [span.Pointer, -1, -2, -3, -4, -5, -6, -7, -8]);
         AssertCall(3, [typeof(long), typeof(bool), typeof(char), typeof(string), typeof(sbyte), typeof(decimal), typeof(ushort), typeof(double), typeof(DateTime), typeof(Utf16ValueStringBuilder), typeof(int)],
             [span.Pointer, long.MaxValue, false, 'q', IL2CPP.ManagedStringToIl2Cpp("span"), (sbyte)-8, 2.5m, (ushort)65535, 0.25, day, other.Pointer, int.MinValue]);
+        AssertCall(4, [typeof(int?), typeof(long?), typeof(Il2CppSystem.Object), typeof(int?), typeof(int), typeof(int), typeof(int), typeof(int)],
+            ["{0}{1}{2}", 5, 6L, game.Pointer, null, 1, 2, 3, 4]);
     }
 
     [Fact]
