@@ -54,7 +54,8 @@ namespace Cysharp.Text
             {
                 return (IntPtr)Unsafe.AsPointer(ref value);
             }
-            return value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            var pointer = value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            return typeof(T).IsSubclassOf(typeof(Il2CppSystem.ValueType)) ? IL2CPP.il2cpp_object_unbox(pointer) : pointer;
         }
 
         public void AppendFormat<T1, T2, T3, T4, T5, T6, T7, T8>(string format, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8)
