@@ -1,5 +1,3 @@
-using Il2CppInterop.Runtime;
-
 namespace Cysharp.Text;
 
 public enum ParserScanResult

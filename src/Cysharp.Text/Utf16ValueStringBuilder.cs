@@ -1,10 +1,8 @@
-using Cysharp.Text;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppSystem.Reflection;
 
 namespace Cysharp.Text
 {

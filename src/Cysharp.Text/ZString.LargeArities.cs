@@ -1,10 +1,4 @@
-#pragma warning disable CS0109
-#pragma warning disable CS1591
-
-using Cysharp.Text;
-using Il2CppInterop.Runtime;
 using System;
-using System.Diagnostics.CodeAnalysis;
 
 namespace Cysharp.Text
 {

@@ -1,10 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Cysharp.Text
 {
-    // Cysharp.Text.ZString
     public abstract unsafe partial class ZString : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_PrepareUtf8_Public_Static_Utf8PreparedFormat_3_T1_T2_T3_String_0;
