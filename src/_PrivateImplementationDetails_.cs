@@ -149,7 +149,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed6 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_02BF302F66F50150BCF5E322DA879E92E417084D14FBE4F5345DDCB68F863E51, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_02BF302F66F50150BCF5E322DA879E92E417084D14FBE4F5345DDCB68F863E51, &a);
             return a;
         }
     }
@@ -159,7 +159,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed3 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_3119C902A2D30870A3FC3661C8D3CC542815988CC258DFA0A4B9396E04855905, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_3119C902A2D30870A3FC3661C8D3CC542815988CC258DFA0A4B9396E04855905, &a);
             return a;
         }
     }
@@ -169,7 +169,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed0 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_3BF63951626584EB1653F9B8DBB590A5EE1EAE1135A904B9317C3773896DF076, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_3BF63951626584EB1653F9B8DBB590A5EE1EAE1135A904B9317C3773896DF076, &a);
             return a;
         }
     }
@@ -179,7 +179,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed0 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_4BCD43D478B9229AB7A13406353712C7944B60348C36B4D0E6B789D10F697652, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_4BCD43D478B9229AB7A13406353712C7944B60348C36B4D0E6B789D10F697652, &a);
             return a;
         }
     }
@@ -189,7 +189,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed4 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_538F052AB907338D0E8980BC5D8AD76919B39F0248ACDFAFAAA0CC76E39948F7, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_538F052AB907338D0E8980BC5D8AD76919B39F0248ACDFAFAAA0CC76E39948F7, &a);
             return a;
         }
     }
@@ -199,7 +199,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed5 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_54163634AEBD5768E4BE0AF562CC018EB2E45008D13F13F14366BE52C290193D, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_54163634AEBD5768E4BE0AF562CC018EB2E45008D13F13F14366BE52C290193D, &a);
             return a;
         }
     }
@@ -209,7 +209,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed0 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_872CF31969B30D16D8B7FD68ABCEBFD7F8F3336BA347CD8712D80E58CB1EB667, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_872CF31969B30D16D8B7FD68ABCEBFD7F8F3336BA347CD8712D80E58CB1EB667, &a);
             return a;
         }
     }
@@ -219,7 +219,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed1 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_A516EECB41051151F0183A8B0B6F6693C43F7D9E1815F85CAAAB18E00A5269A2, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_A516EECB41051151F0183A8B0B6F6693C43F7D9E1815F85CAAAB18E00A5269A2, &a);
             return a;
         }
     }
@@ -229,7 +229,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed7 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_B20F66C1E87747FEB8C0CC42BB95D0598777BC0237D75E567AE09EDFADDB0A60, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_B20F66C1E87747FEB8C0CC42BB95D0598777BC0237D75E567AE09EDFADDB0A60, &a);
             return a;
         }
     }
@@ -239,7 +239,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed4 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_B2DCA9FD613841289369C721661A31B454A090D2146EFE106203F7821567907D, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_B2DCA9FD613841289369C721661A31B454A090D2146EFE106203F7821567907D, &a);
             return a;
         }
     }
@@ -249,7 +249,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed8 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_B92CCEFEAF6AAF52E6DC711C9932960A451294AC97E9A40092DD5DF1A29A77AE, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_B92CCEFEAF6AAF52E6DC711C9932960A451294AC97E9A40092DD5DF1A29A77AE, &a);
             return a;
         }
     }
@@ -259,7 +259,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed0 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_C69994AC61B52FBCEA582D6CCCD595C12E00BDB18F0C6F593FB6B393CAEDB08C, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_C69994AC61B52FBCEA582D6CCCD595C12E00BDB18F0C6F593FB6B393CAEDB08C, &a);
             return a;
         }
     }
@@ -269,7 +269,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed2 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CB81BB1A460E5CE9CF6277B9FEB0A3B860AF6F30ABA098EDB651F338C83A9278, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CB81BB1A460E5CE9CF6277B9FEB0A3B860AF6F30ABA098EDB651F338C83A9278, &a);
             return a;
         }
     }
@@ -279,7 +279,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         get
         {
             ValueTypeNPrivateSealed9 a;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DF06043C8852F824B9BB027AEB4FE7D0B4D88ACF48235B355427ADF20BECA096, (void*)(&a));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DF06043C8852F824B9BB027AEB4FE7D0B4D88ACF48235B355427ADF20BECA096, &a);
             return a;
         }
     }
